@@ -373,11 +373,11 @@ public class Tornado_F3_AMI : Tornado_F3_1_1 {
       InitFM();
     }
 
-    public Typhoon_F2_4(int ix)
+    public Typhoon_F2_4(int idnum)
       : this()
     {
       _isClone = true;
-      this._idnum = ix;
+      this._idnum = idnum;
     }
   }
 
@@ -405,11 +405,11 @@ public class Tornado_F3_AMI : Tornado_F3_1_1 {
       this.RefreshVariant();
     }
 
-    public Typhoon_FGR_4(int ix)
+    public Typhoon_FGR_4(int idnum)
       : this()
     {
       _isClone = true;
-      this._idnum = ix;
+      this._idnum = idnum;
     }
   }
 
@@ -438,11 +438,11 @@ public class Tornado_F3_AMI : Tornado_F3_1_1 {
       RefreshVariant();
     }
 
-    public Typhoon_FGR_16(int ix)
+    public Typhoon_FGR_16(int idnum)
       : this()
     {
       _isClone = false;
-      this._idnum = ix;
+      this._idnum = idnum;
     }
   }
   
@@ -601,10 +601,10 @@ public class Tornado_F3_AMI : Tornado_F3_1_1 {
       InitFM();
     }
 
-    public YF_23A(int ix)
+    public YF_23A(int idnum)
       : this()
     {
       _isClone = false;
-      this._idnum = ix;
+      this._idnum = idnum;
     }
   }
